@@ -10,16 +10,15 @@ public class SettingPanel : MonoBehaviour {
 		Toggleblood
 	}
 	public btnname currrentname;
+	string[] prefname = {"Sound", "Music", "Blood"};
 	// Use this for initialization
 	void OnEnable () 
 	{
-		// Every toggle reads and writes "Sound" whatever currrentname is set to, so music and
-		// blood toggles share it.
-		if(PlayerPrefs.GetInt("Sound" , 0)== 1)
+		if(PlayerPrefs.GetInt(prefname[(int)currrentname] , 0)== 1)
 		{
 			gameObject.GetComponent<UnityEngine.UI.Toggle>().isOn = true;
 		}
-		else if(PlayerPrefs.GetInt("Sound" , 0) == 0)
+		else if(PlayerPrefs.GetInt(prefname[(int)currrentname] , 0) == 0)
 		{
 			gameObject.GetComponent<UnityEngine.UI.Toggle>().isOn = false;
 		}
@@ -32,11 +31,11 @@ public class SettingPanel : MonoBehaviour {
 		// Writes the preference every frame so it always matches the toggle.
 		if(gameObject.GetComponent<UnityEngine.UI.Toggle>().isOn )
 		{
-			PlayerPrefs.SetInt("Sound" , 1);
+			PlayerPrefs.SetInt(prefname[(int)currrentname] , 1);
 		}
 		else if(!gameObject.GetComponent<UnityEngine.UI.Toggle>().isOn)
 		{
-			PlayerPrefs.SetInt("Sound"  , 0);
+			PlayerPrefs.SetInt(prefname[(int)currrentname]  , 0);
 		}
 
 	}
