@@ -12,7 +12,7 @@ public class CivillianHit : MonoBehaviour {
 	{
 		anim = GetComponent<Animation>();
 		// Kinematic with no gravity, so the body is not moved by physics.
-		rb = gameObject.AddComponent<Rigidbody>() as Rigidbody;
+		rb = gameObject.AddComponent<Rigidbody>();
 		cac = GetComponent<CapsuleCollider>();
 		gameObject.tag = "Civillian";
 		rb.useGravity = false;
