@@ -35,7 +35,7 @@ public class CivillianHit : MonoBehaviour {
 			// Blood only spawns when the "Blood" preference is 1; defaults to off.
 			if(PlayerPrefs.GetInt("Blood" , 0) == 1)
 			{
-				GameObject bloodDam = Instantiate(blood , hit.point , Quaternion.identity) as GameObject;
+				GameObject bloodDam = Instantiate(blood , hit.point , Quaternion.identity);
 				Destroy(bloodDam , 2.5f);
 			}
 			// Any civilian hit fails the level, and the body is removed after three seconds.

@@ -12,7 +12,7 @@ namespace UnityEngine
 
 	public class Object
 	{
-		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) { return new GameObject(); }
+		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object, new() { return new T(); }
 		public static void Destroy(Object obj, float t) { Console.WriteLine($"Destroy in {t} s"); }
 	}
 
